@@ -1,10 +1,7 @@
-using System;
 using System.Linq;
 using Varwin;
 using UnityEngine;
-using UnityEngine.Events;
 using Varwin.Public;
-using Random = UnityEngine.Random;
 
 namespace Varwin.Types.VPyramid_b7a24989087f4e0e81d2528353296f42
 {

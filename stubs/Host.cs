@@ -6,7 +6,6 @@ using UnityEngine;
 namespace UnityEngine
 {
     public class Component { public GameObject gameObject; }
-    public static class Random { }
 
     public class GameObject
     {
@@ -23,8 +22,6 @@ namespace UnityEngine
             GetComponent<T>() ?? Children.Select(x => x.GetComponentInChildren<T>(includeInactive)).FirstOrDefault(x => x != null);
     }
 }
-
-namespace UnityEngine.Events { }
 
 namespace Unity.Netcode { public class NetworkObject : Component { } }
 
